@@ -1317,8 +1317,8 @@ namespace Test
 		}
 
 		/// <summary>
-		/// The wizard raises this before showing the page it is moving to. For the import page the
-		/// whole simulated import runs here, on the UI thread, before the page gets control back.
+		/// The wizard raises this once the page it is moving to is on show with its own buttons. For
+		/// the import page the whole simulated import runs here, on the UI thread, on that page.
 		/// </summary>
 		private void WizardTemplate2_OnMoveNext(GNWizardFrameWork.WizardPage NextWizPanel)
 		{
@@ -1330,9 +1330,10 @@ namespace Test
 				this.WizConfigurationPage.HasNextButton = false;
 				this.WizConfigurationPage.HasPreviousButton = false;
 				this.WizConfigurationPage.HasCancelButton = false;
-				// Hides the error panel left over from an earlier failed run, so going through the
-				// wizard again starts with only the progress panel showing.
+				// Hides the error panel and the Finish button left over from an earlier failed run,
+				// so going through the wizard again starts with only the progress panel showing.
 				this.pnlShowError.Visible = false;
+				this.WizConfigurationPage.HasFinishButton = false;
 				// Pumps messages once so the panel and button changes appear before the blocking
 				// loop starts.
 				System.Windows.Forms.Application.DoEvents();
