@@ -27,7 +27,6 @@ namespace GNWizardFrameWork
 		public event OnMoveNextEventHandler OnMoveNext;
 
 		private readonly List<WizardPage> _Pages = new List<WizardPage>();
-		private int _StartItemIndex;
 		private int _CurrentIndex = -1;
 
 		private System.Windows.Forms.Panel pnlHeader;
@@ -145,17 +144,7 @@ namespace GNWizardFrameWork
 		/// <summary>
 		/// The index in Pages of the page shown when the template loads.
 		/// </summary>
-		public int StartItemIndex
-		{
-			get
-			{
-				return _StartItemIndex;
-			}
-			set
-			{
-				_StartItemIndex = value;
-			}
-		}
+		public int StartItemIndex { get; set; }
 
 		/// <summary>
 		/// Makes the page at this index of Pages the one on show, with its header and buttons.
